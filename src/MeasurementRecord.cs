@@ -1,4 +1,6 @@
 namespace App.Formatting {
+    using System;
+
     /// <summary>
     /// Fields are set only in the constructor and have no setters, so a record never changes once
     /// built.
@@ -12,9 +14,9 @@ namespace App.Formatting {
             var source = input;
             var separators = new char[ArrayFactory.cf01dae0c78541a0dc9796c20b1c79a54(1944)];
             separators[ArrayFactory.cf01dae0c78541a0dc9796c20b1c79a54(1948)] = (char)ArrayFactory.cf01dae0c78541a0dc9796c20b1c79a54(1952);
-            var parts = SingletonHolder45.c20a4ea397dbca3700b6aaa0e46d7d341(source, separators);
+            var parts = source.Split(separators);
             // If the line yields too few parts, indexing fails and no record is created.
-            this.value = SingletonHolder57.cc597f04714932fd2a1eaca27aad7fc0f(parts[ArrayFactory.cf01dae0c78541a0dc9796c20b1c79a54(1956)]);
+            this.value = Convert.ToDouble(parts[ArrayFactory.cf01dae0c78541a0dc9796c20b1c79a54(1956)]);
             this.text = parts[ArrayFactory.cf01dae0c78541a0dc9796c20b1c79a54(1960)];
         }
 
