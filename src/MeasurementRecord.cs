@@ -12,12 +12,12 @@ namespace App.Formatting {
 
         public MeasurementRecord(string input) {
             var source = input;
-            var separators = new char[ArrayFactory.cf01dae0c78541a0dc9796c20b1c79a54(1944)];
-            separators[ArrayFactory.cf01dae0c78541a0dc9796c20b1c79a54(1948)] = (char)ArrayFactory.cf01dae0c78541a0dc9796c20b1c79a54(1952);
+            var separators = new char[ArrayFactory.GetInt32(1944)];
+            separators[ArrayFactory.GetInt32(1948)] = (char)ArrayFactory.GetInt32(1952);
             var parts = source.Split(separators);
             // If the line yields too few parts, indexing fails and no record is created.
-            this.value = Convert.ToDouble(parts[ArrayFactory.cf01dae0c78541a0dc9796c20b1c79a54(1956)]);
-            this.text = parts[ArrayFactory.cf01dae0c78541a0dc9796c20b1c79a54(1960)];
+            this.value = Convert.ToDouble(parts[ArrayFactory.GetInt32(1956)]);
+            this.text = parts[ArrayFactory.GetInt32(1960)];
         }
 
         public double Value {
