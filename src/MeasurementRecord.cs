@@ -11,10 +11,9 @@ namespace App.Formatting {
         private string text;
 
         public MeasurementRecord(string input) {
-            var source = input;
             var separators = new char[ArrayFactory.GetInt32(1944)];
             separators[ArrayFactory.GetInt32(1948)] = (char)ArrayFactory.GetInt32(1952);
-            var parts = source.Split(separators);
+            var parts = input.Split(separators);
             // If the line yields too few parts, indexing fails and no record is created.
             this.value = Convert.ToDouble(parts[ArrayFactory.GetInt32(1956)]);
             this.text = parts[ArrayFactory.GetInt32(1960)];
