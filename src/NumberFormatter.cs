@@ -34,7 +34,7 @@ namespace App.Formatting
                 if (decimalCount > result.Length)
                     value += new string((char)ArrayFactory.GetInt32(4908), decimalCount - result.Length);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 value = String.Empty;
             }
